@@ -181,11 +181,11 @@ namespace EfExproler
 					txbCaption.Text = mo["Caption"].ToString();
 					
 					ushort iCpuStatus = (ushort)mo["CpuStatus"];
-					string[] sCpuStatus = {"-","Unknown","CPU Enabled","CPU Disabled by User via BIOS Setup","CPU Disabled By BIOS (POST Error)","CPU is Idle",
+					string[] sCpuStatus = {"Unknown","CPU Enabled","CPU Disabled by User via BIOS Setup","CPU Disabled By BIOS (POST Error)","CPU is Idle",
 					                       "Reserved","Reserved","Other"};
-					// Codes 0 to 8 map into the nine-entry table. Entries 6 and 7 both read
-					// "Reserved", so those two codes show the same text.
-					if (iCpuStatus <= 8)
+					// Codes 0 to 7 map into the eight-entry table, so 1 shows "CPU Enabled".
+					// Entries 5 and 6 both read "Reserved", so those two codes show the same text.
+					if (iCpuStatus <= 7)
 						txbCpuStatus.Text = sCpuStatus[iCpuStatus].ToString();
 					else
 						txbCpuStatus.Text = "Unknown";

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
@@ -73,6 +74,37 @@ namespace EfExproler.Tests
             finally { timer.Dispose(); }
             if (failure != null) throw failure;
             Assert.True(inspected, typeof(T).Name + " was not shown");
+        }
+
+        /// <summary>
+        /// Points the WMI stand-in at the tests' repository, changed by edit where a test needs
+        /// other data.
+        /// </summary>
+        public static void UseWmi(Func<string, string> edit = null)
+        {
+            string text = File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "wmi-test-repository.txt"));
+            string file = Path.Combine(Path.GetTempPath(), "efexproler-wmi-" + Process.GetCurrentProcess().Id + ".txt");
+            File.WriteAllText(file, edit == null ? text : edit(text));
+            Environment.SetEnvironmentVariable("EFEXPROLER_WMI_REPOSITORY", file);
+        }
+
+        /// <summary>Runs act and closes each message box it shows; returns their captions.</summary>
+        public static List<string> AnswerMessageBoxes(Action act)
+        {
+            List<string> captions = new List<string>();
+            Timer timer = new Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.Visible && f.GetType().Name.Contains("MessageBox")).ToList())
+                {
+                    captions.Add(box.Text);
+                    box.Close();
+                }
+            };
+            timer.Start();
+            try { act(); }
+            finally { timer.Dispose(); }
+            return captions;
         }
 
         /// <summary>The stand-in C: drive that the start command runs the program from.</summary>
