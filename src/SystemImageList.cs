@@ -16,7 +16,7 @@ namespace EfExproler
             public IntPtr IconHandle;
             public int IconIndex;
             public uint Attributes;
-            [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 512)]
+            [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 260)]
             public string DisplayName;
             [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 80)]
             public string TypeName;

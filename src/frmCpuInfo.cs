@@ -102,7 +102,7 @@ namespace EfExproler
     
     if((amt >= System.Math.Pow(2,80)))
     {
-        return System.Math.Round(((double)amt)/System.Math.Pow(2,70),rounding) + " YB";
+        return System.Math.Round(((double)amt)/System.Math.Pow(2,80),rounding) + " YB";
     }
     else if((amt >= System.Math.Pow(2,70)))
     {

@@ -44,11 +44,10 @@ namespace EfExproler
         /// <returns>カンマ付き、単位別のFile Size</returns>
         public string FormatSize(long amt, int rounding)
         {
-            // Units step by 1024 (2^10), so 1536 with rounding 1 gives 1.5 KB. The top branch
-            // divides by 2^70 and never by 2^80. Because long tops out just below 2^63, the YB and
-            // ZB branches can never be taken.
+            // Units step by 1024 (2^10), so 1536 with rounding 1 gives 1.5 KB. Because long tops
+            // out just below 2^63, the YB and ZB branches can never be taken.
             if (amt >= Math.Pow(2, 80))
-                return Math.Round((amt / (Math.Pow(2, 70))), rounding) + " YB";
+                return Math.Round((amt / (Math.Pow(2, 80))), rounding) + " YB";
             else if (amt >= Math.Pow(2, 70))
                 return Math.Round((amt / (Math.Pow(2, 70))), rounding) + " ZB";
             else if (amt >= Math.Pow(2, 60))

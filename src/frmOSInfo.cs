@@ -98,7 +98,7 @@ namespace EfExproler
             // rounding 1 gives 1.5 KB, and 512 gives "512 Bytes" without rounding.
             if (amt >= Math.Pow(2, 80))
             {
-                return (Math.Round(amt / Math.Pow(2, 70), rounding)) + " YB";		// more than 2^80 ? YottaBytes!					 								 
+                return (Math.Round(amt / Math.Pow(2, 80), rounding)) + " YB";		// more than 2^80 ? YottaBytes!					 								 
             }
             else if (amt >= Math.Pow(2, 70))
             {
