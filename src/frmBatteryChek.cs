@@ -96,15 +96,16 @@ namespace EfExproler
             oDischargeTime = pi.GetValue(SystemInformation.PowerStatus, null);
             string value = oDischargeTime.ToString();
             lblBatteryChargeStatus.Text = value;
-            // These checks run in order, so the last one that matches sets the label. A plain
-            // "Charging" check overrides both "Low, Charging" and "High, Charging".
+            // These checks run in order, so the last one that matches sets the label. The
+            // general checks come first, so "Low, Charging" and "High, Charging" win over a plain
+            // "Charging", "High" or "Low".
             if (value.Contains("NoSystemBattery"))
             {
                 lblBatteryChargeStatus.Text = "バッテリがありません。";
             }
-            if (value.Contains("Low, Charging"))
+            if (value.Contains("Charging"))
             {
-                lblBatteryChargeStatus.Text = "低(充電中)";
+                lblBatteryChargeStatus.Text = "充電中";
             }
             if (value.Contains("High"))
             {
@@ -118,9 +119,9 @@ namespace EfExproler
             {
                 lblBatteryChargeStatus.Text = "高(充電中)";
             }
-            if (value.Contains("Charging"))
+            if (value.Contains("Low, Charging"))
             {
-                lblBatteryChargeStatus.Text = "充電中";
+                lblBatteryChargeStatus.Text = "低(充電中)";
             }
             // BatteryChargeStatus.ToString() gives "0" only when no flag is set, and that case is
             // shown as medium.

@@ -604,6 +604,13 @@ namespace EfExproler
       thWorker.Start("lusrmgr.msc");
     }
 
+    // リムーバブル記憶域
+    private void menuNtmsmgr_Click(object sender, System.EventArgs e)
+    {
+      Thread thWorker = new Thread(new ParameterizedThreadStart(Worker));
+      thWorker.Start("ntmsmgr.msc");
+    }
+
     // パフォ−マンス
     private void menuPerfmon_Click(object sender, System.EventArgs e)
     {
@@ -825,7 +832,7 @@ namespace EfExproler
 
       if ((now.Hour > 6) && (now.Hour < 12))
         strGreeting = "Good morning ";
-      else if ((now.Hour >= 12) && (now.Hour <= 6))
+      else if ((now.Hour >= 12) && (now.Hour <= 18))
         strGreeting = "Hello ";
       else
         strGreeting = "Good evening ";
@@ -1300,6 +1307,7 @@ namespace EfExproler
       this.menuNtmsmgr.Name = "menuNtmsmgr";
       this.menuNtmsmgr.Size = new System.Drawing.Size(276, 22);
       this.menuNtmsmgr.Text = "リムーバブル記憶域";
+      this.menuNtmsmgr.Click += new System.EventHandler(this.menuNtmsmgr_Click);
       // menuPerfmon
       this.menuPerfmon.Image = ((System.Drawing.Image)(resources.GetObject("menuPerfmon.Image")));
       this.menuPerfmon.Name = "menuPerfmon";

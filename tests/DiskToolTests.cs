@@ -97,6 +97,7 @@ namespace EfExproler.Tests
         [Fact]
         public void FormatAndNetworkDriveDialogsReturnToTheProgram()
         {
+            Ui.EnterDrive();
             using (frmMain main = new frmMain())
             {
                 main.Show();

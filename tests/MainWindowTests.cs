@@ -26,6 +26,26 @@ namespace EfExproler.Tests
         }
 
         [Fact]
+        public void FileMenuShowsUptimeGreetingComputerNameAndAddress()
+        {
+            using (frmMain main = new frmMain())
+            {
+                string uptime = Ui.AnswerMessageBoxes(() => Ui.Click(main, "menuPcTime")).Single();
+                Assert.Matches(new Regex(@"^PC起動後の経過時間: 経過秒数 = \d+秒\r\n\n経過日時 = \d+日\d+時間\d+分\d+秒$"), uptime);
+
+                string greeting = Ui.AnswerMessageBoxes(() => Ui.Click(main, "menuUserDomein")).Single();
+                int hour = DateTime.Now.Hour;
+                string expected = hour > 6 && hour < 12 ? "Good morning " : hour >= 12 && hour <= 18 ? "Hello " : "Good evening ";
+                Assert.Equal("ユーザー名とドメイン名: " + expected + SystemInformation.UserName + ". You are connected to " + SystemInformation.UserDomainName, greeting);
+
+                Assert.Equal(new[] { "Computer Name Information: コンピュータ名は " + System.Net.Dns.GetHostName() + " です。" },
+                             Ui.AnswerMessageBoxes(() => Ui.Click(main, "menuPCName")));
+                Assert.StartsWith("PCのIPアドレス: このPCのIPアドレスは [",
+                                  Ui.AnswerMessageBoxes(() => Ui.Click(main, "menuIPaddress")).Single());
+            }
+        }
+
+        [Fact]
         public void VersionShowsTheAssemblyVersion()
         {
             using (frmMain main = new frmMain())

@@ -88,7 +88,9 @@ namespace EfExproler.Tests
             Environment.SetEnvironmentVariable("EFEXPROLER_WMI_REPOSITORY", file);
         }
 
-        /// <summary>Runs act and closes each message box it shows; returns their captions.</summary>
+        /// <summary>
+        /// Runs act and closes each message box it shows; returns them as "caption: message".
+        /// </summary>
         public static List<string> AnswerMessageBoxes(Action act)
         {
             List<string> captions = new List<string>();
@@ -97,7 +99,7 @@ namespace EfExproler.Tests
             {
                 foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.Visible && f.GetType().Name.Contains("MessageBox")).ToList())
                 {
-                    captions.Add(box.Text);
+                    captions.Add(box.Text + ": " + Field<string>(box, "msgbox_text"));
                     box.Close();
                 }
             };

@@ -90,7 +90,7 @@ namespace EfExproler.Tests
             Ui.UseWmi(text => text.Replace("[Win32_CacheMemory]", "[Other_Class]"));
             Open<frmCpuInfo>("infoCPUToolStripMenuItem", form =>
             {
-                Assert.Equal(new[] { "EfExproler" }, Ui.AnswerMessageBoxes(() => Ui.Click(form, "btnGet")));
+                Assert.Equal(new[] { "EfExproler: Not found" }, Ui.AnswerMessageBoxes(() => Ui.Click(form, "btnGet")));
                 Assert.Equal("512", Text(form, "txbL2CacheSize"));
                 // The capabilities array is read as ushort[]; the last one is shown.
                 Assert.Equal("Enabled", Text(form, "txbPNPDeviceID"));
