@@ -9,7 +9,7 @@ if [ ! -f "$exe" ] || [ -n "$newest" ]; then
 fi
 # The Windows shell programs' stand-in comes first on PATH, and the stand-in C: drive is the
 # folder the program starts from (MONO_IOMAP maps C:\windows to C:/windows below it).
-export PATH="$here/stubs/bin:$PATH"
+export PATH="$here/stubs/programs:$PATH"
 export MONO_IOMAP=all
 cd "$here/stubs/drive"
 exec mono "$exe" "$@"

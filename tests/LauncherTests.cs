@@ -11,7 +11,7 @@ namespace EfExproler.Tests
     public class LauncherTests
     {
         private static readonly string StandIn = Path.GetFullPath(Path.Combine(
-            AppDomain.CurrentDomain.BaseDirectory, "..", "..", "..", "..", "stubs", "bin"));
+            AppDomain.CurrentDomain.BaseDirectory, "..", "..", "..", "..", "stubs", "programs"));
 
         private static void WithPath(string first, Action act)
         {
