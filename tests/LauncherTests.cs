@@ -10,8 +10,7 @@ namespace EfExproler.Tests
     /// <summary>Menu items that start Windows' own programs by name.</summary>
     public class LauncherTests
     {
-        private static readonly string StandIn = Path.GetFullPath(Path.Combine(
-            AppDomain.CurrentDomain.BaseDirectory, "..", "..", "..", "..", "stubs", "programs"));
+        private static readonly string StandIn = Ui.Stubs("programs");
 
         private static void WithPath(string first, Action act)
         {

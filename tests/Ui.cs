@@ -109,13 +109,19 @@ namespace EfExproler.Tests
             return captions;
         }
 
+        /// <summary>A folder of the repository's stubs/.</summary>
+        public static string Stubs(string folder)
+        {
+            string dir = AppDomain.CurrentDomain.BaseDirectory;
+            while (!Directory.Exists(Path.Combine(dir, "stubs", folder)))
+                dir = Path.GetDirectoryName(dir);
+            return Path.Combine(dir, "stubs", folder);
+        }
+
         /// <summary>The stand-in C: drive that the start command runs the program from.</summary>
         public static void EnterDrive()
         {
-            string dir = AppDomain.CurrentDomain.BaseDirectory;
-            while (!Directory.Exists(Path.Combine(dir, "stubs", "drive")))
-                dir = Path.GetDirectoryName(dir);
-            Directory.SetCurrentDirectory(Path.Combine(dir, "stubs", "drive"));
+            Directory.SetCurrentDirectory(Stubs("drive"));
         }
     }
 }
