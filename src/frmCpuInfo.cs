@@ -36,6 +36,8 @@ namespace EfExproler
 		private System.Windows.Forms.Label lblPNPDeviceID;
 		private System.Windows.Forms.TextBox txbPNPDeviceID;
 		private System.Windows.Forms.TextBox txbPowerManagementSupported;
+		private System.Windows.Forms.TextBox txbPowerManagementCapabilities;
+		private System.Windows.Forms.Label lblPowerManagementCapabilities;
 		private System.Windows.Forms.Label lblPowerManagementSupported;
 		private System.Windows.Forms.TextBox txbName;
 		private System.Windows.Forms.Label lblName;
@@ -153,16 +155,17 @@ namespace EfExproler
                 // several instances, the last one enumerated is what stays visible.
                 foreach (ManagementObject mo in moc)
 				{
-					txbAddressWidth.Text = mo["AddressWidth"].ToString();
+					txbAddressWidth.Text = mo["AddressWidth"]?.ToString();
 					
 					// This unboxing cast only works if the value is boxed as exactly ushort. A
 					// null or differently typed value throws, and the catch below then skips every
 					// field after this one.
 					ushort iArchitecture = (ushort)mo["Architecture"];
-					string[] sArchitecture = { "x86", "MIPS", "Alpha", "PowerPC", "Unknown" };
-					// Only codes 0 to 3 index the table. Any higher code shows "Unknown" rather
-					// than running past the array.
-					if (iArchitecture <= 3)
+					string[] sArchitecture = { "x86", "MIPS", "Alpha", "PowerPC", "Unknown", "ARM", "ia64", "Unknown", "Unknown", "x64",
+					                           "Unknown", "Unknown", "ARM64" };
+					// Codes 0 to 12 index the table; the unused codes 4, 7, 8, 10 and 11 show
+					// "Unknown", and so does any higher code rather than running past the array.
+					if (iArchitecture <= 12)
 						txbArchitecture.Text = sArchitecture[iArchitecture].ToString();
 					else
 						txbArchitecture.Text = "Unknown";
@@ -178,7 +181,7 @@ namespace EfExproler
 					else
 						txbAvailability.Text = "Unknown";
 						
-					txbCaption.Text = mo["Caption"].ToString();
+					txbCaption.Text = mo["Caption"]?.ToString();
 					
 					ushort iCpuStatus = (ushort)mo["CpuStatus"];
 					string[] sCpuStatus = {"Unknown","CPU Enabled","CPU Disabled by User via BIOS Setup","CPU Disabled By BIOS (POST Error)","CPU is Idle",
@@ -190,9 +193,9 @@ namespace EfExproler
 					else
 						txbCpuStatus.Text = "Unknown";
 					
-					txbCreationClassName.Text = mo["CreationClassName"].ToString();
+					txbCreationClassName.Text = mo["CreationClassName"]?.ToString();
 					
-					txbCurrentClockSpeed.Text = mo["CurrentClockSpeed"].ToString();
+					txbCurrentClockSpeed.Text = mo["CurrentClockSpeed"]?.ToString();
 					if (mo["ExtClock"] == null)
 					{
 						txbExtClock.Text = "Unknown";
@@ -214,7 +217,7 @@ namespace EfExproler
 						txbCurrentVoltage.Text = Convert.ToString(iCurrentVoltage / 10f);
 					}
 					
-					if (mo["DataWidth"].ToString()== null)
+					if (mo["DataWidth"]== null)
 					{
 						txbDataWidth.Text = "";
 					}
@@ -223,7 +226,7 @@ namespace EfExproler
 						txbDataWidth.Text = mo["DataWidth"].ToString();
 					}
 					
-					if (mo["Description"].ToString() == null)
+					if (mo["Description"] == null)
 					{
 						txbDescription.Text = "Unknown";
 					}
@@ -233,7 +236,7 @@ namespace EfExproler
 					}
 					
 					
-					if (mo["DeviceID"].ToString() == null)
+					if (mo["DeviceID"] == null)
 					{
 						txbDeviceID.Text = "Unknown";
 					}
@@ -310,23 +313,28 @@ namespace EfExproler
 "MII",
 "WinChip"
 };
+					// The family codes start at 1 and are not contiguous: each entry of the table
+					// above is named by the code at the same place here.
+					int[] iFamilyCode = { 1, 2, 3, 4, 5, 6, 7, 8, 9, 10, 11, 12, 13, 14, 15, 16, 17, 18, 19,
+					                      24, 25, 26, 27, 28, 32, 33, 34, 35, 36, 48, 64, 80, 96, 97, 98, 99, 100, 101,
+					                      112, 120, 128, 144, 160, 180, 200, 250, 251, 260, 261, 280, 281, 300, 301, 302, 320 };
+					int iFamilyIndex = Array.IndexOf(iFamilyCode, (int)iFamily);
 					
-					// The family table has 55 entries, indices 0 to 54. Codes beyond that show
-					// "Unknown" instead of throwing IndexOutOfRangeException.
-					if (iFamily <= 54)
-						txbfamily.Text = sFamily[iFamily].ToString();
+					// A code that is not in the list shows "Unknown".
+					if (iFamilyIndex >= 0)
+						txbfamily.Text = sFamily[iFamilyIndex].ToString();
 					else
 						txbfamily.Text = "Unknown";
 					
-					txbL2CacheSize.Text = mo["L2CacheSize"].ToString();
-					txbLevel.Text = mo["Level"].ToString();
-					txbLoadPercentage.Text = mo["LoadPercentage"].ToString();
-					txbManufacturer.Text = mo["Manufacturer"].ToString();
-					txbMaxClockSpeed.Text = mo["MaxClockSpeed"].ToString();
-					string myString = mo["Name"].ToString();
+					txbL2CacheSize.Text = mo["L2CacheSize"]?.ToString();
+					txbLevel.Text = mo["Level"]?.ToString();
+					txbLoadPercentage.Text = mo["LoadPercentage"]?.ToString();
+					txbManufacturer.Text = mo["Manufacturer"]?.ToString();
+					txbMaxClockSpeed.Text = mo["MaxClockSpeed"]?.ToString();
+					string myString = mo["Name"]?.ToString();
 					// Trim strips leading and trailing whitespace from the reported name before it
 					// is displayed.
-					txbName.Text = myString.Trim();
+					txbName.Text = myString?.Trim();
 					
 					
 					if (mo["PNPDeviceID"] == null)
@@ -356,13 +364,13 @@ namespace EfExproler
 						foreach (ushort iPowerManagementCapability in iPowerManagementCapabilities)
 						{
 							if (iPowerManagementCapability <= 7)
-								txbPNPDeviceID.Text = sPowerManagementCapabilities[iPowerManagementCapability].ToString();
+								txbPowerManagementCapabilities.Text = sPowerManagementCapabilities[iPowerManagementCapability].ToString();
 							else
-								txbPNPDeviceID.Text = "Unknown";
+								txbPowerManagementCapabilities.Text = "Unknown";
 						}
 					}
 					
-					txbPowerManagementSupported.Text = mo["PowerManagementSupported"].ToString();
+					txbPowerManagementSupported.Text = mo["PowerManagementSupported"]?.ToString();
 					
 					ushort iProcessorType = (ushort)mo["ProcessorType"];
 					string[] sProcessorType = {"-","Other","Unknown","Central Processor","Math Processor","DSP Processor","Video Processor"};
@@ -373,16 +381,16 @@ namespace EfExproler
 					else
 						txbProcessorType.Text = "Unknown";
 						
-					txbRevision.Text = mo["Revision"].ToString();
-					txbRole.Text = mo["Role"].ToString();
-					txbSocketDesignation.Text = mo["SocketDesignation"].ToString();
-					txbStatus.Text = mo["Status"].ToString();
-					txbStatusInfo.Text = mo["StatusInfo"].ToString();
-					txbStepping.Text = mo["Stepping"].ToString();
-					txbSystemCreationClassName.Text = mo["SystemCreationClassName"].ToString();
-					txbSystemName.Text = mo["SystemName"].ToString();
-					txbUpgradeMethod.Text = mo["UpgradeMethod"].ToString();
-					txbVersion.Text = mo["Version"].ToString();
+					txbRevision.Text = mo["Revision"]?.ToString();
+					txbRole.Text = mo["Role"]?.ToString();
+					txbSocketDesignation.Text = mo["SocketDesignation"]?.ToString();
+					txbStatus.Text = mo["Status"]?.ToString();
+					txbStatusInfo.Text = mo["StatusInfo"]?.ToString();
+					txbStepping.Text = mo["Stepping"]?.ToString();
+					txbSystemCreationClassName.Text = mo["SystemCreationClassName"]?.ToString();
+					txbSystemName.Text = mo["SystemName"]?.ToString();
+					txbUpgradeMethod.Text = mo["UpgradeMethod"]?.ToString();
+					txbVersion.Text = mo["Version"]?.ToString();
 					
 					// Pumping messages here lets the form repaint between instances while the wait
 					// cursor is shown.
@@ -399,13 +407,15 @@ namespace EfExproler
 		
 			try
 			{
-				// This second query runs after the processor loop and overwrites the cache size
-				// set earlier. The last Win32_CacheMemory instance enumerated wins. The "KB" label
+				// This second query runs after the processor loop and fills the cache size only
+				// when the processor reported none, since it does not tell L2 from the other
+				// levels: then the last Win32_CacheMemory instance enumerated wins. The "KB" label
 				// next to the field assumes the value is in kilobytes.
 				ManagementObjectSearcher search = new ManagementObjectSearcher("Select MaxCacheSize from Win32_CacheMemory");
 				foreach (ManagementObject cacheInfo in search.Get())
 				{
-					txbL2CacheSize.Text = cacheInfo.GetPropertyValue("MaxCacheSize").ToString();
+					if (txbL2CacheSize.Text == "" || txbL2CacheSize.Text == "0")
+						txbL2CacheSize.Text = cacheInfo.GetPropertyValue("MaxCacheSize").ToString();
 				
 					Application.DoEvents();
 				}
@@ -430,10 +440,13 @@ namespace EfExproler
 			// The button caption doubles as the dialog's state. It must match the designer text
 			// exactly, including the "&" mnemonic, or every click closes the dialog without
 			// reading anything. After one successful fill the caption changes, so the next click
-			// closes.
+			// closes. The button is disabled while the queries run, so a click during them does not
+			// start them again.
 			if (btnGet.Text == "&Get Info")
 			{
+				btnGet.Enabled = false;
 				GetCPUInfo();
+				btnGet.Enabled = true;
 				btnGet.Text = "&Close";
 			}
 			else
@@ -524,6 +537,8 @@ namespace EfExproler
 			this.lblAddressWidth = new System.Windows.Forms.Label();
 			this.btnGet = new System.Windows.Forms.Button();
 			this.label7 = new System.Windows.Forms.Label();
+			this.txbPowerManagementCapabilities = new System.Windows.Forms.TextBox();
+			this.lblPowerManagementCapabilities = new System.Windows.Forms.Label();
 			this.SuspendLayout();
 			// 
 			// txbVersion
@@ -1117,7 +1132,7 @@ namespace EfExproler
 			// 
 			// btnGet
 			// 
-			this.btnGet.Location = new System.Drawing.Point(199, 407);
+			this.btnGet.Location = new System.Drawing.Point(199, 428);
 			this.btnGet.Name = "btnGet";
 			this.btnGet.Size = new System.Drawing.Size(75, 23);
 			this.btnGet.TabIndex = 141;
@@ -1134,13 +1149,32 @@ namespace EfExproler
 			this.label7.TabIndex = 142;
 			this.label7.Text = "KB";
 			// 
+			// txbPowerManagementCapabilities
+			// 
+			this.txbPowerManagementCapabilities.Location = new System.Drawing.Point(182, 392);
+			this.txbPowerManagementCapabilities.Name = "txbPowerManagementCapabilities";
+			this.txbPowerManagementCapabilities.ReadOnly = true;
+			this.txbPowerManagementCapabilities.Size = new System.Drawing.Size(276, 19);
+			this.txbPowerManagementCapabilities.TabIndex = 144;
+			// 
+			// lblPowerManagementCapabilities
+			// 
+			this.lblPowerManagementCapabilities.AutoSize = true;
+			this.lblPowerManagementCapabilities.Location = new System.Drawing.Point(15, 395);
+			this.lblPowerManagementCapabilities.Name = "lblPowerManagementCapabilities";
+			this.lblPowerManagementCapabilities.Size = new System.Drawing.Size(165, 12);
+			this.lblPowerManagementCapabilities.TabIndex = 143;
+			this.lblPowerManagementCapabilities.Text = "PowerManagementCapabilities:";
+			// 
 			// frmCpuInfo
 			// 
 			this.AcceptButton = this.btnGet;
 			this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
 			this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
 			this.BackColor = System.Drawing.Color.White;
-			this.ClientSize = new System.Drawing.Size(473, 442);
+			this.ClientSize = new System.Drawing.Size(473, 463);
+			this.Controls.Add(this.txbPowerManagementCapabilities);
+			this.Controls.Add(this.lblPowerManagementCapabilities);
 			this.Controls.Add(this.label7);
 			this.Controls.Add(this.btnGet);
 			this.Controls.Add(this.txbVersion);

@@ -580,13 +580,13 @@ namespace EfExproler
 			ManagementObjectCollection moc2 = cls2.GetInstances();
 			foreach (ManagementObject tempLoopVarMo in moc2) {
 				mo = tempLoopVarMo;
-				// Trim throws if Manufacturer or Version comes back null; the other casts pass
-				// null straight to Text, which shows it as empty.
+				// A Manufacturer or Version that comes back null is not trimmed; like the other
+				// casts it passes null straight to Text, which shows it as empty.
 				desc = (String) mo["Manufacturer"];
-				txbbordManufacturer.Text = desc.Trim();
+				txbbordManufacturer.Text = desc?.Trim();
 				txbbordProduct.Text = (String) mo["Product"];
 				strver = (String) mo["Version"];
-				txbVersion.Text = strver.Trim();
+				txbVersion.Text = strver?.Trim();
 				txbSerialNumber.Text = (String) mo["SerialNumber"];
 			}
 			
@@ -595,18 +595,19 @@ namespace EfExproler
 			ManagementObjectCollection moc3 = cls3.GetInstances();
 			foreach (ManagementObject tempLoopVarMo in moc3) {
 				mo = tempLoopVarMo;
-				// ToString on a missing BIOS property throws, unlike the plain casts used for the
+				// A missing BIOS property is shown as empty, as with the plain casts used for the
 				// board and adapter values.
-				desc = mo["Manufacturer"].ToString();
+				desc = mo["Manufacturer"]?.ToString();
 				txbBIOSManufacture.Text = desc;
-				txbBiosVersion.Text = mo["SMBIOSBIOSVersion"].ToString();
-				txbBIOSSerialNumber.Text = mo["SerialNumber"].ToString();
-				vari = mo["ReleaseDate"].ToString();
+				txbBiosVersion.Text = mo["SMBIOSBIOSVersion"]?.ToString();
+				txbBIOSSerialNumber.Text = mo["SerialNumber"]?.ToString();
+				vari = mo["ReleaseDate"]?.ToString();
 				// ReleaseDate is a WMI datetime string starting yyyymmdd, so
-				// "20120315000000.000000+000" shows as 2012/03/15; a string shorter than 8
-				// characters throws here.
-				txbBiosDate.Text = vari.Substring(0, 4) + "/" + vari.Substring(4, 2) + "/" + vari.Substring(6, 2);
-				txbDescription.Text = mo["Description"].ToString();
+				// "20120315000000.000000+000" shows as 2012/03/15; a missing date leaves the box
+				// empty, and a string shorter than 8 characters throws here.
+				if (vari != null)
+					txbBiosDate.Text = vari.Substring(0, 4) + "/" + vari.Substring(4, 2) + "/" + vari.Substring(6, 2);
+				txbDescription.Text = mo["Description"]?.ToString();
 			}
 			
 			//4. Win32_NetworkAdapterクラスのプロパティのうち

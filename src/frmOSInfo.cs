@@ -83,10 +83,10 @@ namespace EfExproler
                     txbRevision.Text = os.Version.Revision.ToString();
                     txbPlatform.Text = os.Platform.ToString();
                     txbOSVersion.Text = os.Version.ToString();
-
-                    this.Cursor = Cursors.Default;
                 }
             }
+
+            this.Cursor = Cursors.Default;
         }
 
         ///<summary>

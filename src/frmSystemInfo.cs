@@ -202,31 +202,34 @@ namespace EfExproler
             ManagementClass class4 = new ManagementClass("Win32_BaseBoard");
             foreach (ManagementObject obj5 in class4.GetInstances())
             {
+                // A Manufacturer or Version that comes back null is shown as empty, untrimmed.
                 string text5 = (string) obj5["Manufacturer"];
-                this.txbMBManufacture.Text = text5.Trim();
+                this.txbMBManufacture.Text = text5?.Trim();
                 this.txbMBModelName.Text = (string) obj5["Product"];
                 string text = (string) obj5["Version"];
-                this.txbMBVersion.Text = text.Trim();
+                this.txbMBVersion.Text = text?.Trim();
                 this.txbMBSerialNumber.Text = (string) obj5["SerialNumber"];
             }
             ManagementClass class5 = new ManagementClass("Win32_BIOS");
             foreach (ManagementObject obj6 in class5.GetInstances())
             {
-                string text4 = obj6["Manufacturer"].ToString();
+                // A missing BIOS property is shown as empty.
+                string text4 = obj6["Manufacturer"]?.ToString();
                 this.txbBiosVendor.Text = text4;
-                this.txbBiosVersion.Text = obj6["SMBIOSBIOSVersion"].ToString();
-                this.txbSerialNumber.Text = obj6["SerialNumber"].ToString();
-                string text2 = obj6["ReleaseDate"].ToString();
+                this.txbBiosVersion.Text = obj6["SMBIOSBIOSVersion"]?.ToString();
+                this.txbSerialNumber.Text = obj6["SerialNumber"]?.ToString();
+                string text2 = obj6["ReleaseDate"]?.ToString();
                 // ReleaseDate is a CIM datetime string laid out as yyyymmddHHMMSS.mmmmmm plus a
                 // UTC offset, so the first eight characters give the date. For example,
-                // "20120315000000.000000+000" is shown as "2012/03/15". A string shorter than
-                // eight characters throws here.
-                this.txbBiosDate.Text = text2.Substring(0, 4) + "/" + text2.Substring(4, 2) + "/" + text2.Substring(6, 2);
-                this.txbBIOSVer.Text = obj6["Version"].ToString();
-                // The wait cursor set at the start is reset only here, inside the BIOS loop. If an
-                // earlier step throws, or no BIOS instance is returned, the wait cursor stays.
-                this.Cursor = Cursors.Default;
+                // "20120315000000.000000+000" is shown as "2012/03/15". A missing date leaves the
+                // box empty, and a string shorter than eight characters throws here.
+                if (text2 != null)
+                    this.txbBiosDate.Text = text2.Substring(0, 4) + "/" + text2.Substring(4, 2) + "/" + text2.Substring(6, 2);
+                this.txbBIOSVer.Text = obj6["Version"]?.ToString();
             }
+            // The wait cursor set at the start is reset here, after the BIOS loop, also when no
+            // BIOS instance is returned. If an earlier step throws, the wait cursor stays.
+            this.Cursor = Cursors.Default;
         }
 
         private void InitializeComponent()

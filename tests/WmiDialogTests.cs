@@ -45,10 +45,30 @@ namespace EfExproler.Tests
                 Assert.Equal("Running/Full Power", Text(form, "txbAvailability"));
                 Assert.Equal("CPU Enabled", Text(form, "txbCpuStatus"));
                 Assert.Equal("Central Processor", Text(form, "txbProcessorType"));
-                Assert.Equal("Unknown", Text(form, "txbfamily"));
+                Assert.Equal("Pentium Family", Text(form, "txbfamily"));
                 Assert.Equal("3.3", Text(form, "txbCurrentVoltage"));
                 Assert.Equal("Intel(R) Pentium(R) 4 CPU 2.80GHz", Text(form, "txbName"));
+                // The processor's own L2 size stands; the cache query lists every level.
                 Assert.Equal("512", Text(form, "txbL2CacheSize"));
+                Assert.Equal("Unknown", Text(form, "txbPNPDeviceID"));
+                Assert.Equal("Enabled", Text(form, "txbPowerManagementCapabilities"));
+            });
+        }
+
+        [Fact]
+        public void CpuDetailsShowA64BitProcessorWithoutOptionalValues()
+        {
+            Ui.UseWmi(text => text.Replace("Architecture uint16 0", "Architecture uint16 9")
+                                  .Replace("LoadPercentage uint16 7", "LoadPercentage uint16")
+                                  .Replace("Role string CPU", "Role string")
+                                  .Replace("Version string Model 2, Stepping 9", "Version string"));
+            Open<frmCpuInfo>("infoCPUToolStripMenuItem", form =>
+            {
+                Assert.Empty(Ui.AnswerMessageBoxes(() => Ui.Click(form, "btnGet")));
+                Assert.Equal("x64", Text(form, "txbArchitecture"));
+                Assert.Equal("", Text(form, "txbLoadPercentage"));
+                Assert.Equal("TESTPC", Text(form, "txbSystemName"));
+                Assert.Equal("", Text(form, "txbVersion"));
             });
         }
 
@@ -84,6 +104,29 @@ namespace EfExproler.Tests
         }
 
         [Fact]
+        public void BoardAndBiosWithoutOptionalValuesShowThemEmpty()
+        {
+            Ui.UseWmi(text => text.Replace("Manufacturer string \" Fabrikam \"", "Manufacturer string")
+                                  .Replace("Version string \"1.02 \"", "Version string")
+                                  .Replace("SerialNumber string BIOS-0001", "SerialNumber string")
+                                  .Replace("ReleaseDate datetime 20050301000000.000000+000", "ReleaseDate datetime"));
+            Open<frmSystemInfo>("infoSystemInfoToolStripMenuItem", form =>
+            {
+                Assert.Empty(Ui.AnswerMessageBoxes(() => Ui.Click(form, "btnGetSysInfo")));
+                Assert.Equal("", Text(form, "txbMBManufacture"));
+                Assert.Equal("", Text(form, "txbBiosDate"));
+                Assert.Equal("FB - 42302e31", Text(form, "txbBIOSVer"));
+            });
+            Open<frmMotherboard>("motherBoardToolStripMenuItem", form =>
+            {
+                Ui.Click(form, "btnGet");
+                Assert.Equal("FB-865PE", Text(form, "txbbordProduct"));
+                Assert.Equal("Phoenix - AwardBIOS v6.00PG", Text(form, "txbDescription"));
+                Assert.Equal("Second Adapter", Text(form, "txbNDescription"));
+            });
+        }
+
+        [Fact]
         public void CpuDetailsReportAFailedQueryAndKeepWhatWasRead()
         {
             // No Win32_CacheMemory: its query fails, the processor's values stay.
@@ -92,8 +135,6 @@ namespace EfExproler.Tests
             {
                 Assert.Equal(new[] { "EfExproler: Not found" }, Ui.AnswerMessageBoxes(() => Ui.Click(form, "btnGet")));
                 Assert.Equal("512", Text(form, "txbL2CacheSize"));
-                // The capabilities array is read as ushort[]; the last one is shown.
-                Assert.Equal("Enabled", Text(form, "txbPNPDeviceID"));
             });
         }
 
