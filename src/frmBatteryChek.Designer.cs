@@ -10,6 +10,9 @@ namespace EfExproler
             {
                 components.Dispose();
             }
+            // 電源モード変更のイベントハンドラを解除する
+            Microsoft.Win32.SystemEvents.PowerModeChanged -=
+                new Microsoft.Win32.PowerModeChangedEventHandler(SystemEvents_PowerModeChanged);
             base.Dispose(disposing);
         }
 

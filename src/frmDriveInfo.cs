@@ -195,8 +195,8 @@ namespace EfExproler
                 foreach (ManagementObject mo in query.Get())
                 {
                     string[] strItems = new string[2];
-                    strItems[0] = mo["InterfaceType"].ToString();
-                    strItems[1] = mo["Model"].ToString();
+                    strItems[0] = mo["InterfaceType"]?.ToString();
+                    strItems[1] = mo["Model"]?.ToString();
 
                     // Every disk row uses the C:\ icon, because no path exists per physical disk.
                     this.lvDrive.Items.Add(new ListViewItem(strItems, SystemImageList.GetDirectoryImageIndex(@"C:\", false)));
@@ -313,17 +313,18 @@ namespace EfExproler
                 {
                     // Only local and network drives get a volume name, a serial number and
                     // sector/cluster details. Every other type leaves those columns as empty
-                    // strings.
-                    name = disk["VolumeName"].ToString();
-                    serialnumber = disk["VolumeSerialNumber"].ToString();
+                    // strings, and so does a missing volume name or serial number.
+                    name = disk["VolumeName"]?.ToString();
+                    serialnumber = disk["VolumeSerialNumber"]?.ToString();
 
                     //セクター、クラスター情報を取得
                     ManagementClass cDisk = new ManagementClass("Win32_DiskDrive");
                     ManagementObjectCollection colDisk = cDisk.GetInstances();
                     try
                     {
-                        // Each physical disk overwrites bSector, so the column shows the last
-                        // disk's sector size, whichever logical drive this row is for.
+                        // Each physical disk overwrites bSector, so it holds the last disk's sector
+                        // size; the drive's own sector size below replaces it when the drive
+                        // answers.
                         foreach (ManagementObject objDisk in colDisk)
                         {
                             if (objDisk["BytesPerSector"] != null)
@@ -335,11 +336,14 @@ namespace EfExproler
                         }
 
                         //バイトセクター、クラスター情報を取得
-                        GetDiskFreeSpace(size + ":", out SectorsPerCluster,
-                            out BytesPerSector,out NumberOfFreeClusters, out TotalNumberOfClusters);
-                        cSector = SectorsPerCluster.ToString();
-                        fCluster = NumberOfFreeClusters.ToString("n");
-                        tCluster = TotalNumberOfClusters.ToString("n");
+                        if (GetDiskFreeSpace(size + @":\", out SectorsPerCluster,
+                            out BytesPerSector,out NumberOfFreeClusters, out TotalNumberOfClusters))
+                        {
+                            bSector = BytesPerSector.ToString() + "バイト";
+                            cSector = SectorsPerCluster.ToString();
+                            fCluster = NumberOfFreeClusters.ToString("n");
+                            tCluster = TotalNumberOfClusters.ToString("n");
+                        }
                         FileSystem = disk["FileSystem"].ToString();
 
 
@@ -467,8 +471,8 @@ namespace EfExproler
                 foreach (ManagementObject mo in query.Get())
                 {
                     string[] strItems = new string[2];
-                    strItems[0] = mo["InterfaceType"].ToString();
-                    strItems[1] = mo["Model"].ToString();
+                    strItems[0] = mo["InterfaceType"]?.ToString();
+                    strItems[1] = mo["Model"]?.ToString();
 
                     this.lvDrive.Items.Add(new ListViewItem(strItems, SystemImageList.GetDirectoryImageIndex(@"C:\", false)));
 
@@ -486,6 +490,8 @@ namespace EfExproler
         {
             //ドライブ一覧初期化
             InitializeListViewForConnect();
+            // InitializeListViewForConnect already lists the disks; they are listed once, below.
+            lvDrive.Items.Clear();
             try
             {
                 ManagementObjectSearcher query = new ManagementObjectSearcher("root\\CIMV2", "SELECT * FROM Win32_DiskDrive");
@@ -493,8 +499,8 @@ namespace EfExproler
                 foreach (ManagementObject mo in query.Get())
                 {
                     string[] strItems = new string[2];
-                    strItems[0] = mo["InterfaceType"].ToString();
-                    strItems[1] = mo["Model"].ToString();
+                    strItems[0] = mo["InterfaceType"]?.ToString();
+                    strItems[1] = mo["Model"]?.ToString();
 
                     this.lvDrive.Items.Add(new ListViewItem(strItems, SystemImageList.GetDirectoryImageIndex(@"C:\", false)));
 

@@ -179,12 +179,12 @@ namespace EfExproler
         case PlatformID.Win32NT:
           // メジャーバージョンの取得
           int iMVer            = OSVer.Version.Major;
-          // Major version 5 covers Windows 2000 and XP, which use the dfrg.msc snap-in. The path
-          // is fixed to C:\WINDOWS.
+          // Major version 5 covers Windows 2000 and XP, which use the dfrg.msc snap-in. The tools
+          // are taken from the system folder of the Windows folder in use.
           if(iMVer == 5)
           {
             //　Windows2000/XP
-            string exe         = @"C:\WINDOWS\system32\dfrg.msc";
+            string exe         = Path.Combine(Environment.SystemDirectory, "dfrg.msc");
             //ProcessStartInfo インスタンス
             ProcessStartInfo psInfo  = new ProcessStartInfo();
             //実行アプリケーションを指定
@@ -193,14 +193,14 @@ namespace EfExproler
           }
           if(iMVer == 6)
           {
-            // Minor 0 is Vista and minor 1 is Windows 7, and both start dfrgui.exe. Any other
-            // minor version, and any major version other than 5 or 6, starts nothing and shows no
+            // Minor 0 is Vista, minor 1 is Windows 7 and any later minor Windows 8 or newer, and all
+            // start dfrgui.exe. Any major version other than 5 or 6 starts nothing and shows no
             // message.
             switch(OSVer.Version.Minor)
             {
               //Windows Vista
               case 0:
-                string exe         = @"c:\windows\system32\dfrgui.exe";
+                string exe         = Path.Combine(Environment.SystemDirectory, "dfrgui.exe");
                 //ProcessStartInfo インスタンス
                 ProcessStartInfo psInfo  = new ProcessStartInfo();
                 //実行アプリケーションを指定
@@ -209,7 +209,9 @@ namespace EfExproler
                 break;
               //Windows7
               case 1:
-                string cmd           = @"c:\windows\system32\dfrgui.exe";
+              //Windows8以降
+              default:
+                string cmd           = Path.Combine(Environment.SystemDirectory, "dfrgui.exe");
                 //ProcessStartInfo インスタンス
                 ProcessStartInfo Info  = new ProcessStartInfo();
                 //実行アプリケーションを指定
@@ -1624,9 +1626,10 @@ namespace EfExproler
 
     private void frmMain_Load(object sender, System.EventArgs e)
     {
-      // This sets the process-wide current directory at startup. Relative file names resolve
+      // This sets the process-wide current directory at startup to the Windows folder that
+      // SystemRoot names, or C:\windows where it is not set. Relative file names resolve
       // against it until another handler changes it.
-      Directory.SetCurrentDirectory(@"C:\windows");
+      Directory.SetCurrentDirectory(Environment.GetEnvironmentVariable("SystemRoot") ?? @"C:\windows");
     }
   }
 }

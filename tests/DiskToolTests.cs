@@ -25,13 +25,25 @@ namespace EfExproler.Tests
                 {
                     Ui.Click(form, "btnDetails");
                     string[] row = Row(Ui.Field<ListView>(form, "lvDrive").Items[0]);
-                    Assert.Equal(new[] { "Root(/)", "100 GB", "25 GB", (0.75m).ToString("P"), "3", "ext4", "0A1B2C3D", "4096バイト" },
+                    Assert.Equal(new[] { "Root(/)", "100 GB", "25 GB", (0.75m).ToString("P"), "3", "ext4", "0A1B2C3D", "512バイト" },
                                  row.Take(8).ToArray());
                     // Sectors per cluster and the cluster counts come from the file system of /.
                     Assert.True(uint.Parse(row[8]) > 0);
                     Assert.True(decimal.Parse(row[10], NumberStyles.Number) >= decimal.Parse(row[9], NumberStyles.Number));
                     Assert.True(decimal.Parse(row[10], NumberStyles.Number) > 0);
                 });
+            }
+
+            // A drive without a volume name or serial number still gets its row.
+            Ui.UseWmi(text => text.Replace("VolumeName string Root", "VolumeName string")
+                                  .Replace("VolumeSerialNumber string 0A1B2C3D", "VolumeSerialNumber string"));
+            using (frmDriveInfo form = new frmDriveInfo())
+            {
+                form.Show();
+                Ui.Click(form, "btnDetails");
+                string[] row = Row(Ui.Field<ListView>(form, "lvDrive").Items[0]);
+                Assert.Equal(new[] { "(/)", "" }, new[] { row[0], row[6] });
+                form.Close();
             }
         }
 

@@ -23,6 +23,21 @@ namespace EfExproler.Tests
                                          Directory.GetCurrentDirectory().Split(Path.DirectorySeparatorChar).Reverse().Take(3).Reverse()));
                 main.Close();
             }
+
+            // Where SystemRoot names the Windows folder, the program starts there.
+            string windows = Path.Combine(Path.GetTempPath(), "efexproler-windows-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(windows);
+            Environment.SetEnvironmentVariable("SystemRoot", windows);
+            try
+            {
+                using (frmMain main = new frmMain())
+                {
+                    main.Show();
+                    Assert.Equal(windows, Directory.GetCurrentDirectory());
+                    main.Close();
+                }
+            }
+            finally { Environment.SetEnvironmentVariable("SystemRoot", null); }
         }
 
         [Fact]
