@@ -52,9 +52,9 @@ namespace EfExproler
             this.lblFreeMem = new System.Windows.Forms.Label();
             this.txbFreeMem = new System.Windows.Forms.TextBox();
             this.lblTotalMemmory = new System.Windows.Forms.Label();
-            this.txbtxbTotalMem = new System.Windows.Forms.TextBox();
+            this.txbTotalMem = new System.Windows.Forms.TextBox();
             this.txbOSVer = new System.Windows.Forms.TextBox();
-            this.lbltxbOSVer = new System.Windows.Forms.Label();
+            this.lblOSVer = new System.Windows.Forms.Label();
             this.txbName = new System.Windows.Forms.TextBox();
             this.lblName = new System.Windows.Forms.Label();
             this.txbManufacturer = new System.Windows.Forms.TextBox();
@@ -292,14 +292,14 @@ namespace EfExproler
             this.lblTotalMemmory.TabIndex = 68;
             this.lblTotalMemmory.Text = "TotalMemmory";
             // 
-            // txbtxbTotalMem
+            // txbTotalMem
             // 
-            this.txbtxbTotalMem.Location = new System.Drawing.Point(93, 249);
-            this.txbtxbTotalMem.Name = "txbtxbTotalMem";
-            this.txbtxbTotalMem.ReadOnly = true;
-            this.txbtxbTotalMem.Size = new System.Drawing.Size(100, 19);
-            this.txbtxbTotalMem.TabIndex = 69;
-            this.txbtxbTotalMem.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            this.txbTotalMem.Location = new System.Drawing.Point(93, 249);
+            this.txbTotalMem.Name = "txbTotalMem";
+            this.txbTotalMem.ReadOnly = true;
+            this.txbTotalMem.Size = new System.Drawing.Size(100, 19);
+            this.txbTotalMem.TabIndex = 69;
+            this.txbTotalMem.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
             // 
             // txbOSVer
             // 
@@ -310,14 +310,14 @@ namespace EfExproler
             this.txbOSVer.TabIndex = 67;
             this.txbOSVer.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
             // 
-            // lbltxbOSVer
+            // lblOSVer
             // 
-            this.lbltxbOSVer.AutoSize = true;
-            this.lbltxbOSVer.Location = new System.Drawing.Point(50, 230);
-            this.lbltxbOSVer.Name = "lbltxbOSVer";
-            this.lbltxbOSVer.Size = new System.Drawing.Size(38, 12);
-            this.lbltxbOSVer.TabIndex = 66;
-            this.lbltxbOSVer.Text = "OSVer";
+            this.lblOSVer.AutoSize = true;
+            this.lblOSVer.Location = new System.Drawing.Point(50, 230);
+            this.lblOSVer.Name = "lblOSVer";
+            this.lblOSVer.Size = new System.Drawing.Size(38, 12);
+            this.lblOSVer.TabIndex = 66;
+            this.lblOSVer.Text = "OSVer";
             // 
             // txbName
             // 
@@ -523,9 +523,9 @@ namespace EfExproler
             this.Controls.Add(this.lblFreeMem);
             this.Controls.Add(this.txbFreeMem);
             this.Controls.Add(this.lblTotalMemmory);
-            this.Controls.Add(this.txbtxbTotalMem);
+            this.Controls.Add(this.txbTotalMem);
             this.Controls.Add(this.txbOSVer);
-            this.Controls.Add(this.lbltxbOSVer);
+            this.Controls.Add(this.lblOSVer);
             this.Controls.Add(this.txbName);
             this.Controls.Add(this.lblName);
             this.Controls.Add(this.txbManufacturer);
@@ -581,9 +581,9 @@ namespace EfExproler
         private System.Windows.Forms.Label lblFreeMem;
         private System.Windows.Forms.TextBox txbFreeMem;
         private System.Windows.Forms.Label lblTotalMemmory;
-        private System.Windows.Forms.TextBox txbtxbTotalMem;
+        private System.Windows.Forms.TextBox txbTotalMem;
         private System.Windows.Forms.TextBox txbOSVer;
-        private System.Windows.Forms.Label lbltxbOSVer;
+        private System.Windows.Forms.Label lblOSVer;
         private System.Windows.Forms.TextBox txbName;
         private System.Windows.Forms.Label lblName;
         private System.Windows.Forms.TextBox txbManufacturer;

@@ -59,7 +59,7 @@ namespace EfExproler
                     txbOSVer.Text = mo["version"].ToString();
                     // The memory values are shown as the raw numbers from the service, with no
                     // scaling, next to the KB labels. FormatSize is not applied to them here.
-                    txbtxbTotalMem.Text = mo["TotalVisibleMemorySize"].ToString();
+                    txbTotalMem.Text = mo["TotalVisibleMemorySize"].ToString();
 
                     txbFreeMem.Text = mo["FreePhysicalMemory"].ToString();
 
