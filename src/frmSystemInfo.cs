@@ -98,58 +98,56 @@ namespace EfExproler
             this.Cursor = Cursors.WaitCursor;
             // This section uses only the runtime environment, so it needs no management query and
             // cannot fail on missing WMI data.
-            this.txbComuName.Text = Environment.MachineName.ToString();
+            this.txbComuName.Text = Environment.MachineName;
             this.txbCurrentUser.Text = Environment.UserName;
-            this.txbUserDomainName.Text = Environment.UserDomainName.ToString();
+            this.txbUserDomainName.Text = Environment.UserDomainName;
             this.txbDateTime.Text = DateTime.Now.ToString();
-            ManagementClass class2 = new ManagementClass("Win32_OperatingSystem");
+            ManagementClass osClass = new ManagementClass("Win32_OperatingSystem");
             // Each instance overwrites the same text boxes, so with several instances the last one
             // enumerated wins. The same holds for the processor, board and BIOS loops below.
-            foreach (ManagementObject obj2 in class2.GetInstances())
+            foreach (ManagementObject os in osClass.GetInstances())
             {
-                this.txbOSName.Text = obj2["caption"].ToString();
-                this.txbOSVer.Text = obj2["version"].ToString();
+                this.txbOSName.Text = os["caption"].ToString();
+                this.txbOSVer.Text = os["version"].ToString();
                 // Both memory values are reported in kilobytes, which matches the "KB" labels
                 // beside these boxes.
-                this.txbTotalMem.Text = obj2["TotalVisibleMemorySize"].ToString();
-                this.txbFreeMem.Text = obj2["FreePhysicalMemory"].ToString();
+                this.txbTotalMem.Text = os["TotalVisibleMemorySize"].ToString();
+                this.txbFreeMem.Text = os["FreePhysicalMemory"].ToString();
                 // The virtual size may be absent, so a null value shows "Unknown" instead of
                 // throwing on ToString.
-                if (obj2["TotalVirtualMemorySize"] == null)
+                if (os["TotalVirtualMemorySize"] == null)
                 {
                     this.txbPageFile.Text = "Unknown";
                 }
                 else
                 {
-                    this.txbPageFile.Text = obj2["TotalVirtualMemorySize"].ToString();
+                    this.txbPageFile.Text = os["TotalVirtualMemorySize"].ToString();
                 }
             }
-            OperatingSystem oSVersion = Environment.OSVersion;
-            this.txbOtherInfo.Text = oSVersion.ServicePack.ToString();
+            this.txbOtherInfo.Text = Environment.OSVersion.ServicePack;
             // Only the processor queries are guarded. A failure there shows a message box and the
             // remaining sections still run. Failures in the other sections propagate out of the
             // click handler.
             try
             {
-                ManagementClass class3 = new ManagementClass("Win32_Processor");
-                foreach (ManagementObject obj3 in class3.GetInstances())
+                ManagementClass processorClass = new ManagementClass("Win32_Processor");
+                foreach (ManagementObject processor in processorClass.GetInstances())
                 {
-                    string str2 = obj3["Name"].ToString();
                     // The processor name string can carry leading or trailing spaces, so it is
                     // trimmed before display.
-                    this.txbProcessor.Text = str2.Trim();
-                    this.txbVendor.Text = obj3["Manufacturer"].ToString();
-                    this.txbSocketType.Text = obj3["SocketDesignation"].ToString();
-                    this.txbInClock.Text = obj3["CurrentClockSpeed"].ToString();
-                    if (obj3["ExtClock"] == null)
+                    this.txbProcessor.Text = processor["Name"].ToString().Trim();
+                    this.txbVendor.Text = processor["Manufacturer"].ToString();
+                    this.txbSocketType.Text = processor["SocketDesignation"].ToString();
+                    this.txbInClock.Text = processor["CurrentClockSpeed"].ToString();
+                    if (processor["ExtClock"] == null)
                     {
                         this.txbFSB.Text = "Unknown";
                     }
                     else
                     {
-                        this.txbFSB.Text = obj3["ExtClock"].ToString();
+                        this.txbFSB.Text = processor["ExtClock"].ToString();
                     }
-                    if (obj3["CurrentVoltage"] == null)
+                    if (processor["CurrentVoltage"] == null)
                     {
                         this.txbVoltage.Text = "Unknown";
                     }
@@ -158,8 +156,8 @@ namespace EfExproler
                         // CurrentVoltage arrives as a ushort counted in tenths of a volt. The
                         // unboxing cast needs exactly that type. A value of 12 is shown as "1.2",
                         // next to the "V" label.
-                        ushort num = (ushort) obj3["CurrentVoltage"];
-                        this.txbVoltage.Text = Convert.ToString((float) (num / 10f));
+                        ushort voltage = (ushort) processor["CurrentVoltage"];
+                        this.txbVoltage.Text = Convert.ToString(voltage / 10f);
                     }
                 }
             }
@@ -171,61 +169,55 @@ namespace EfExproler
             ManagementScope scope = new ManagementScope();
             // Win32_ComputerSystem is queried in the root\cimv2 namespace, connected explicitly
             // before the search.
-            scope.Path = new System.Management.ManagementPath("root\\cimv2");
+            scope.Path = new ManagementPath("root\\cimv2");
             scope.Connect();
             // Only Manufacturer and Model are requested, so no other property is available on the
             // returned objects.
             ObjectQuery query = new ObjectQuery("select Manufacturer,Model from Win32_ComputerSystem");
             ManagementObjectSearcher searcher = new ManagementObjectSearcher(scope, query);
-            foreach (System.Management.ManagementObject obj4 in searcher.Get())
+            foreach (ManagementObject computer in searcher.Get())
             {
-                // The cast of a null value to string yields null without throwing. The null test
-                // that follows decides whether Trim is reached.
-                string manufacturer = (string) obj4.GetPropertyValue("Manufacturer");
-                if (obj4.GetPropertyValue("Manufacturer") == null)
+                if (computer.GetPropertyValue("Manufacturer") == null)
                 {
                     this.txbManufacturer.Text = "Unknown";
                 }
                 else
                 {
-                    this.txbManufacturer.Text = manufacturer.Trim();
+                    this.txbManufacturer.Text = ((string) computer.GetPropertyValue("Manufacturer")).Trim();
                 }
-                if (obj4.GetPropertyValue("Model") == null)
+                if (computer.GetPropertyValue("Model") == null)
                 {
                     this.txbModel.Text = "Unknown";
                 }
                 else
                 {
-                    this.txbModel.Text = (string) obj4.GetPropertyValue("Model");
+                    this.txbModel.Text = (string) computer.GetPropertyValue("Model");
                 }
             }
-            ManagementClass class4 = new ManagementClass("Win32_BaseBoard");
-            foreach (ManagementObject obj5 in class4.GetInstances())
+            ManagementClass boardClass = new ManagementClass("Win32_BaseBoard");
+            foreach (ManagementObject board in boardClass.GetInstances())
             {
                 // A Manufacturer or Version that comes back null is shown as empty, untrimmed.
-                string text5 = (string) obj5["Manufacturer"];
-                this.txbMBManufacture.Text = text5?.Trim();
-                this.txbMBModelName.Text = (string) obj5["Product"];
-                string text = (string) obj5["Version"];
-                this.txbMBVersion.Text = text?.Trim();
-                this.txbMBSerialNumber.Text = (string) obj5["SerialNumber"];
+                this.txbMBManufacture.Text = ((string) board["Manufacturer"])?.Trim();
+                this.txbMBModelName.Text = (string) board["Product"];
+                this.txbMBVersion.Text = ((string) board["Version"])?.Trim();
+                this.txbMBSerialNumber.Text = (string) board["SerialNumber"];
             }
-            ManagementClass class5 = new ManagementClass("Win32_BIOS");
-            foreach (ManagementObject obj6 in class5.GetInstances())
+            ManagementClass biosClass = new ManagementClass("Win32_BIOS");
+            foreach (ManagementObject bios in biosClass.GetInstances())
             {
                 // A missing BIOS property is shown as empty.
-                string text4 = obj6["Manufacturer"]?.ToString();
-                this.txbBiosVendor.Text = text4;
-                this.txbBiosVersion.Text = obj6["SMBIOSBIOSVersion"]?.ToString();
-                this.txbSerialNumber.Text = obj6["SerialNumber"]?.ToString();
-                string text2 = obj6["ReleaseDate"]?.ToString();
+                this.txbBiosVendor.Text = bios["Manufacturer"]?.ToString();
+                this.txbBiosVersion.Text = bios["SMBIOSBIOSVersion"]?.ToString();
+                this.txbSerialNumber.Text = bios["SerialNumber"]?.ToString();
+                string releaseDate = bios["ReleaseDate"]?.ToString();
                 // ReleaseDate is a CIM datetime string laid out as yyyymmddHHMMSS.mmmmmm plus a
                 // UTC offset, so the first eight characters give the date. For example,
                 // "20120315000000.000000+000" is shown as "2012/03/15". A missing date leaves the
                 // box empty, and a string shorter than eight characters throws here.
-                if (text2 != null)
-                    this.txbBiosDate.Text = text2.Substring(0, 4) + "/" + text2.Substring(4, 2) + "/" + text2.Substring(6, 2);
-                this.txbBIOSVer.Text = obj6["Version"]?.ToString();
+                if (releaseDate != null)
+                    this.txbBiosDate.Text = releaseDate.Substring(0, 4) + "/" + releaseDate.Substring(4, 2) + "/" + releaseDate.Substring(6, 2);
+                this.txbBIOSVer.Text = bios["Version"]?.ToString();
             }
             // The wait cursor set at the start is reset here, after the BIOS loop, also when no
             // BIOS instance is returned. If an earlier step throws, the wait cursor stays.
@@ -823,7 +815,7 @@ namespace EfExproler
             }
             else
             {
-                base.Close();
+                this.Close();
             }
         }
 
