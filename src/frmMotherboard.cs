@@ -555,10 +555,6 @@ namespace EfExproler
 		//マザーボード情報の取得
 		private void GetMotherInfo()
 		{
-			String desc;
-			String strver;
-			String vari;
-			
 			// The WMI queries can take noticeable time, so the wait cursor covers them; an
 			// exception skips the reset below.
 			this.Cursor = Cursors.WaitCursor;
@@ -566,11 +562,9 @@ namespace EfExproler
 			//1. PrimaryBusTypeとSecondaryBusTypeプロパティの値を取得
 			ManagementClass  cls = new ManagementClass("Win32_MotherboardDevice");
 			ManagementObjectCollection moc = cls.GetInstances();
-			ManagementObject mo;
 			// Each loop overwrites the text boxes, so when several instances exist only the last
 			// one enumerated stays on screen.
-			foreach (ManagementObject tempLoopVarMo in moc) {
-				mo = tempLoopVarMo;
+			foreach (ManagementObject mo in moc) {
 				txbPrimaryBusType.Text = mo["PrimaryBusType"].ToString();
 				txbSecondaryBusType.Text = mo["SecondaryBusType"].ToString();
 			}
@@ -578,35 +572,30 @@ namespace EfExproler
 			//2. Manufacturer、Product、SerialNumberプロパティを取得
 			ManagementClass cls2 = new ManagementClass("Win32_BaseBoard");
 			ManagementObjectCollection moc2 = cls2.GetInstances();
-			foreach (ManagementObject tempLoopVarMo in moc2) {
-				mo = tempLoopVarMo;
+			foreach (ManagementObject mo in moc2) {
 				// A Manufacturer or Version that comes back null is not trimmed; like the other
 				// casts it passes null straight to Text, which shows it as empty.
-				desc = (String) mo["Manufacturer"];
-				txbbordManufacturer.Text = desc?.Trim();
+				txbbordManufacturer.Text = ((String) mo["Manufacturer"])?.Trim();
 				txbbordProduct.Text = (String) mo["Product"];
-				strver = (String) mo["Version"];
-				txbVersion.Text = strver?.Trim();
+				txbVersion.Text = ((String) mo["Version"])?.Trim();
 				txbSerialNumber.Text = (String) mo["SerialNumber"];
 			}
 			
 			//3. BIOS情報を取得
 			ManagementClass cls3 = new ManagementClass("Win32_BIOS");
 			ManagementObjectCollection moc3 = cls3.GetInstances();
-			foreach (ManagementObject tempLoopVarMo in moc3) {
-				mo = tempLoopVarMo;
+			foreach (ManagementObject mo in moc3) {
 				// A missing BIOS property is shown as empty, as with the plain casts used for the
 				// board and adapter values.
-				desc = mo["Manufacturer"]?.ToString();
-				txbBIOSManufacture.Text = desc;
+				txbBIOSManufacture.Text = mo["Manufacturer"]?.ToString();
 				txbBiosVersion.Text = mo["SMBIOSBIOSVersion"]?.ToString();
 				txbBIOSSerialNumber.Text = mo["SerialNumber"]?.ToString();
-				vari = mo["ReleaseDate"]?.ToString();
+				String releaseDate = mo["ReleaseDate"]?.ToString();
 				// ReleaseDate is a WMI datetime string starting yyyymmdd, so
 				// "20120315000000.000000+000" shows as 2012/03/15; a missing date leaves the box
 				// empty, and a string shorter than 8 characters throws here.
-				if (vari != null)
-					txbBiosDate.Text = vari.Substring(0, 4) + "/" + vari.Substring(4, 2) + "/" + vari.Substring(6, 2);
+				if (releaseDate != null)
+					txbBiosDate.Text = releaseDate.Substring(0, 4) + "/" + releaseDate.Substring(4, 2) + "/" + releaseDate.Substring(6, 2);
 				txbDescription.Text = mo["Description"]?.ToString();
 			}
 			
@@ -618,8 +607,7 @@ namespace EfExproler
 			ManagementObjectCollection moc4 = cls4.GetInstances();
 			// Every adapter is written in turn, so the boxes end up showing the last adapter
 			// returned, which may be a virtual one.
-			foreach (ManagementObject tempLoopVarMo in moc4) {
-				mo = tempLoopVarMo;
+			foreach (ManagementObject mo in moc4) {
 				txbAdapterType.Text = (String) mo["AdapterType"];
 				txbCaption.Text = (String) mo["Caption"];
 				txbNDescription.Text = (String) mo["Description"];
@@ -629,11 +617,9 @@ namespace EfExproler
 			}
 			
 			//5. シリアルポート名を取得
-			String[] portNames;
 			// Ports are appended without clearing, so the list would hold duplicates if this ran
 			// twice.
-			foreach (string tempLoopVar_portName in portNames = SerialPort.GetPortNames()) {
-				string portName = tempLoopVar_portName;
+			foreach (string portName in SerialPort.GetPortNames()) {
 				lisbSerial.Items.Add(portName);
 			}
 			
