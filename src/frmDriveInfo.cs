@@ -142,7 +142,7 @@ namespace EfExproler
             columnHeader11.TextAlign = HorizontalAlignment.Right;
 
             //ドライブ一覧の行・列数を設定
-            ColumnHeader[] colHeaderRegValue = 
+            ColumnHeader[] columnHeaders = 
             {	columnHeader1,
                 columnHeader2,
                 columnHeader3,
@@ -157,7 +157,7 @@ namespace EfExproler
             };
 
             //ドライブ一覧表の項目と行・列を設定
-            this.lvDrive.Columns.AddRange(colHeaderRegValue);
+            this.lvDrive.Columns.AddRange(columnHeaders);
         }
 
         //接続用
@@ -179,12 +179,12 @@ namespace EfExproler
             columnHeader2.Width = 200;
             columnHeader2.TextAlign = HorizontalAlignment.Right;
 
-            ColumnHeader[] colHeaderRegValue = 
+            ColumnHeader[] columnHeaders = 
             {	columnHeader1,
                 columnHeader2
             };
 
-            this.lvDrive.Columns.AddRange(colHeaderRegValue);
+            this.lvDrive.Columns.AddRange(columnHeaders);
 
             try
             {
@@ -246,7 +246,7 @@ namespace EfExproler
             foreach (string drive in drives)
             {
                 String name, type, cSector, bSector, fCluster, tCluster, serialnumber, FileSystem,
-                        sPer, size;
+                        sPer, driveLetter;
                 cSector = "";
                 bSector = "";
                 fCluster = "";
@@ -257,12 +257,12 @@ namespace EfExproler
                 // from GetLogicalDrives becomes "C:".
                 disk.Path = new ManagementPath("Win32_LogicalDisk='" + drive[0] + ":'");
 
-                size = drive[0].ToString();
+                driveLetter = drive[0].ToString();
                 // DriveType values from Win32_LogicalDisk decide which branch below fills the row.
                 // 2 is removable, 3 is local disk, 4 is network and 5 is compact disc.
                 type = disk["DriveType"].ToString();
 
-                long sizeB, freeB, perB;
+                long sizeB, freeB;
                 decimal decper;
                 try
                 {
@@ -271,7 +271,7 @@ namespace EfExproler
                     // Used share equals (size - free) / size, taken as decimal so no precision is
                     // lost. For example, 100 GB total and 25 GB free give 0.75, which "P" shows as
                     // 75.00 %. When sizeB is zero, the division throws and the catch below runs.
-                    decper = (decimal)(sizeB - freeB) / (decimal)sizeB;
+                    decper = (decimal)(sizeB - freeB) / sizeB;
                     sPer = decper.ToString("P");
                 }
                 catch
@@ -279,10 +279,9 @@ namespace EfExproler
                     // The catch is reached when Size or FreeSpace is null, as with an empty
                     // removable or optical drive, or when size is zero. Both byte counts become 0,
                     // so FormatSize shows "0 Bytes".
-                    sizeB = Int64.Parse("0");
-                    freeB = Int64.Parse("0");
-                    perB = Int64.Parse("0");
-                    sPer = perB.ToString();
+                    sizeB = 0;
+                    freeB = 0;
+                    sPer = "0";
                 }
                 // For removable media the byte counts read above are kept, but usage is forced to
                 // "0%". The serial number and file system columns stay empty.
@@ -290,7 +289,7 @@ namespace EfExproler
                 {
                     // Drive A is shown as a 3.5-inch floppy. Every other removable drive uses the
                     // generic name.
-                    if (size == "A")
+                    if (driveLetter == "A")
                     {
                         name = "3.5 インチ FD";
                         serialnumber = "";
@@ -336,7 +335,7 @@ namespace EfExproler
                         }
 
                         //バイトセクター、クラスター情報を取得
-                        if (GetDiskFreeSpace(size + @":\", out SectorsPerCluster,
+                        if (GetDiskFreeSpace(driveLetter + @":\", out SectorsPerCluster,
                             out BytesPerSector,out NumberOfFreeClusters, out TotalNumberOfClusters))
                         {
                             bSector = BytesPerSector.ToString() + "バイト";
@@ -374,17 +373,14 @@ namespace EfExproler
                     // Items must follow the eleven column order set in InitializeListView. name
                     // and serialnumber are assigned in every branch above, so the array always
                     // compiles with definite values.
-                    string[] items ={name + "(" + size + ")", FormatSize(sizeB, 1),
+                    string[] items ={name + "(" + driveLetter + ")", FormatSize(sizeB, 1),
 										FormatSize(freeB, 1), sPer, type,FileSystem,serialnumber,
 										bSector, cSector,fCluster, tCluster};
                     // The icon index comes from the shell image list for the drive root, so each
                     // row shows that drive's own icon.
-                    lvDrive.Items.Add(new ListViewItem(items, SystemImageList.GetDirectoryImageIndex(size + @":\", false)));
+                    lvDrive.Items.Add(new ListViewItem(items, SystemImageList.GetDirectoryImageIndex(driveLetter + @":\", false)));
                 }
                 catch
-                {
-                }
-                finally
                 {
                 }
             }
@@ -457,12 +453,12 @@ namespace EfExproler
             columnHeader2.Width = 200;
             columnHeader2.TextAlign = HorizontalAlignment.Right;
 
-            ColumnHeader[] colHeaderRegValue = 
+            ColumnHeader[] columnHeaders = 
             {	columnHeader1,
                 columnHeader2
             };
 
-            this.lvDrive.Columns.AddRange(colHeaderRegValue);
+            this.lvDrive.Columns.AddRange(columnHeaders);
 
             try
             {
