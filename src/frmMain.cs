@@ -146,8 +146,8 @@ namespace EfExproler
     private void menuDiskFormat_Click(object sender, System.EventArgs e)
     {
       // Drive 0 selects drive A:, and options 0 asks for a full format rather than a quick one.
-      // Result is not examined, so a cancelled or failed format looks the same as success here.
-      int Result = SHFormatDrive(this.Handle, 0, SHFMT_ID_DEFAULT, 0);
+      // The result is not examined, so a cancelled or failed format looks the same as success here.
+      SHFormatDrive(this.Handle, 0, SHFMT_ID_DEFAULT, 0);
     }
 
     // ディスクの管理
@@ -240,9 +240,9 @@ namespace EfExproler
     {
       // 現在のプロセスのメインウィンドウのハンドルを取得します。
       IntPtr   handle = System.Diagnostics.Process.GetCurrentProcess().MainWindowHandle;
-      // 0x1 is RESOURCETYPE_DISK, so the dialog deals with mapped drives rather than printers. The
+      // Disk resources only, so the dialog deals with mapped drives rather than printers. The
       // return code is not used.
-      long     RetVal = Network.WNetConnectionDialog(handle, 0x000000001);
+      Network.WNetConnectionDialog(handle, Network.RESOURCETYPE_DISK);
     }
 
     // ネットワーク切断
@@ -251,7 +251,7 @@ namespace EfExproler
       // 現在のプロセスのメインウィンドウのハンドルを取得します。
       IntPtr   handle = System.Diagnostics.Process.GetCurrentProcess().MainWindowHandle;
       // RESOURCETYPE_DISK again, so only drive connections are offered for disconnection.
-      long     RetVal = Network.WNetDisconnectDialog(handle, 0x000000001);
+      Network.WNetDisconnectDialog(handle, Network.RESOURCETYPE_DISK);
     }
 
 
@@ -261,7 +261,7 @@ namespace EfExproler
       // カーソル形状をWait(砂時計)に変更
       Cursor.Current = Cursors.WaitCursor;
 
-      Thread threadA = new Thread(new ThreadStart(TraxhDiposal));
+      Thread threadA = new Thread(new ThreadStart(EmptyRecycleBin));
       // スレッド開始
       threadA.Start();
 
@@ -275,14 +275,14 @@ namespace EfExproler
 
     // ゴミ箱を空にする 2004.11.22
     // Shell32.dllの関数を使用 2004.11.23
-    private void TraxhDiposal()
+    private void EmptyRecycleBin()
     {
       try
       {
         // The flags combine to 0x6, which means no progress dialog and no sound.
         // SHERB_NOCONFIRMATION is not included, so the shell may still ask the user to confirm.
-        // The returned HRESULT is kept in a local and never checked.
-        uint rtnVal = SHEmptyRecycleBin(IntPtr.Zero, "", SHERB_NOPROGRESSUI |
+        // The returned HRESULT is never checked.
+        SHEmptyRecycleBin(IntPtr.Zero, "", SHERB_NOPROGRESSUI |
                             SHERB_NOSOUND);
       }
       catch(Exception ex)
@@ -550,9 +550,9 @@ namespace EfExproler
     {
       // Shell.Application is created late-bound from its ProgID, and the method is called through
       // reflection by name. A misspelled method name only fails at run time.
-      Type sublt = Type.GetTypeFromProgID("Shell.Application");
-      object obj = Activator.CreateInstance(sublt);
-      sublt.InvokeMember("TrayProperties",
+      Type shellType = Type.GetTypeFromProgID("Shell.Application");
+      object obj = Activator.CreateInstance(shellType);
+      shellType.InvokeMember("TrayProperties",
       System.Reflection.BindingFlags.InvokeMethod, null, obj,null);
     }
 
@@ -645,18 +645,18 @@ namespace EfExproler
     private void menuShutDown_Click(object sender, System.EventArgs e)
     {
       // ShutdownWindows opens the shell's shutdown dialog. The user still makes the choice there.
-      Type sublt = Type.GetTypeFromProgID("Shell.Application");
-      object obj = Activator.CreateInstance(sublt);
-      sublt.InvokeMember("ShutdownWindows",
+      Type shellType = Type.GetTypeFromProgID("Shell.Application");
+      object obj = Activator.CreateInstance(shellType);
+      shellType.InvokeMember("ShutdownWindows",
       System.Reflection.BindingFlags.InvokeMethod, null, obj,null);
     }
 
     // コンピュータの検索
     private void menuFindCompu_Click(object sender, System.EventArgs e)
     {
-      Type sublt = Type.GetTypeFromProgID("Shell.Application");
-      object obj = Activator.CreateInstance(sublt);
-      sublt.InvokeMember("FindComputer",
+      Type shellType = Type.GetTypeFromProgID("Shell.Application");
+      object obj = Activator.CreateInstance(shellType);
+      shellType.InvokeMember("FindComputer",
       System.Reflection.BindingFlags.InvokeMethod, null, obj,null);
     }
 
@@ -754,9 +754,9 @@ namespace EfExproler
     // ファイル名を指定して実行
     private void menuRunCommand_Click(object sender, System.EventArgs e)
     {
-      Type sublt = Type.GetTypeFromProgID("Shell.Application");
-      object obj = Activator.CreateInstance(sublt);
-      sublt.InvokeMember("FileRun",System.Reflection.BindingFlags.InvokeMethod, null, obj,null);
+      Type shellType = Type.GetTypeFromProgID("Shell.Application");
+      object obj = Activator.CreateInstance(shellType);
+      shellType.InvokeMember("FileRun",System.Reflection.BindingFlags.InvokeMethod, null, obj,null);
     }
 
     // システム情報(ツール)
