@@ -38,41 +38,41 @@ namespace EfExproler
         private void getBatteryStatus()
         {
             // まず、文言『バッテリー残量』を含むプロパティを検索する
-            string batteryLife = "BatteryLifePercent";
+            string propertyName = "BatteryLifePercent";
             // The PowerStatus properties are looked up by name through reflection. pi stays null
             // if no property name contains the search text, and GetValue would then throw.
             Type t = typeof(PowerStatus);
-            System.Reflection.PropertyInfo[] pio = t.GetProperties();
+            System.Reflection.PropertyInfo[] properties = t.GetProperties();
             System.Reflection.PropertyInfo pi = null;
-            for (int i = 0; i < pio.Length; i++)
+            for (int i = 0; i < properties.Length; i++)
             {
-                if (pio[i].Name.IndexOf(batteryLife) >= 0)
+                if (properties[i].Name.IndexOf(propertyName) >= 0)
                 {
-                    pi = pio[i];
+                    pi = properties[i];
                     break;
                 }
             }
-            object oDischargeTime = pi.GetValue(SystemInformation.PowerStatus, null);
+            object oValue = pi.GetValue(SystemInformation.PowerStatus, null);
             // 取得した値を整形する
-            double lifePercent = Convert.ToDouble(oDischargeTime) * 100;
+            double lifePercent = Convert.ToDouble(oValue) * 100;
             float fLifePercent = Convert.ToSingle(lifePercent);
             xpPrgbar.Position = Convert.ToInt32(lifePercent);
             xpPrgbar.Text = (fLifePercent.ToString() + "%");
 
 
-            batteryLife = "PowerLineStatus";
+            propertyName = "PowerLineStatus";
             pi = null;
-            for (int i = 0; i < pio.Length; i++)
+            for (int i = 0; i < properties.Length; i++)
             {
-                if (pio[i].Name.IndexOf(batteryLife) >= 0)
+                if (properties[i].Name.IndexOf(propertyName) >= 0)
                 {
-                    pi = pio[i];
+                    pi = properties[i];
                     break;
                 }
             }
-            oDischargeTime = pi.GetValue(SystemInformation.PowerStatus, null);
+            oValue = pi.GetValue(SystemInformation.PowerStatus, null);
             // Any status other than Online is shown as battery, and that includes Unknown.
-            if (oDischargeTime.ToString() == "Online")
+            if (oValue.ToString() == "Online")
             {
                 lblPowerLineStatus.Text = "AC電源";
             }
@@ -82,19 +82,19 @@ namespace EfExproler
             }
 
 
-            batteryLife = "BatteryChargeStatus";
+            propertyName = "BatteryChargeStatus";
             pi = null;
-            for (int i = 0; i < pio.Length; i++)
+            for (int i = 0; i < properties.Length; i++)
             {
-                if (pio[i].Name.IndexOf(batteryLife) >= 0)
+                if (properties[i].Name.IndexOf(propertyName) >= 0)
                 {
-                    pi = pio[i];
+                    pi = properties[i];
                     break;
                 }
             }
 
-            oDischargeTime = pi.GetValue(SystemInformation.PowerStatus, null);
-            string value = oDischargeTime.ToString();
+            oValue = pi.GetValue(SystemInformation.PowerStatus, null);
+            string value = oValue.ToString();
             lblBatteryChargeStatus.Text = value;
             // These checks run in order, so the last one that matches sets the label. The
             // general checks come first, so "Low, Charging" and "High, Charging" win over a plain
