@@ -166,7 +166,7 @@ namespace EfExproler
 					// Codes 0 to 12 index the table; the unused codes 4, 7, 8, 10 and 11 show
 					// "Unknown", and so does any higher code rather than running past the array.
 					if (iArchitecture <= 12)
-						txbArchitecture.Text = sArchitecture[iArchitecture].ToString();
+						txbArchitecture.Text = sArchitecture[iArchitecture];
 					else
 						txbArchitecture.Text = "Unknown";
 					
@@ -177,7 +177,7 @@ namespace EfExproler
 					// The table holds 22 entries, so 21 is the highest usable code. Entry 0 is a
 					// "-" placeholder, so a reported 3 maps to "Running/Full Power".
 					if (iAvailability <= 21)
-						txbAvailability.Text = sAvailability[iAvailability].ToString();
+						txbAvailability.Text = sAvailability[iAvailability];
 					else
 						txbAvailability.Text = "Unknown";
 						
@@ -189,7 +189,7 @@ namespace EfExproler
 					// Codes 0 to 7 map into the eight-entry table, so 1 shows "CPU Enabled".
 					// Entries 5 and 6 both read "Reserved", so those two codes show the same text.
 					if (iCpuStatus <= 7)
-						txbCpuStatus.Text = sCpuStatus[iCpuStatus].ToString();
+						txbCpuStatus.Text = sCpuStatus[iCpuStatus];
 					else
 						txbCpuStatus.Text = "Unknown";
 					
@@ -322,7 +322,7 @@ namespace EfExproler
 					
 					// A code that is not in the list shows "Unknown".
 					if (iFamilyIndex >= 0)
-						txbfamily.Text = sFamily[iFamilyIndex].ToString();
+						txbfamily.Text = sFamily[iFamilyIndex];
 					else
 						txbfamily.Text = "Unknown";
 					
@@ -331,10 +331,9 @@ namespace EfExproler
 					txbLoadPercentage.Text = mo["LoadPercentage"]?.ToString();
 					txbManufacturer.Text = mo["Manufacturer"]?.ToString();
 					txbMaxClockSpeed.Text = mo["MaxClockSpeed"]?.ToString();
-					string myString = mo["Name"]?.ToString();
 					// Trim strips leading and trailing whitespace from the reported name before it
 					// is displayed.
-					txbName.Text = myString?.Trim();
+					txbName.Text = mo["Name"]?.ToString().Trim();
 					
 					
 					if (mo["PNPDeviceID"] == null)
@@ -364,7 +363,7 @@ namespace EfExproler
 						foreach (ushort iPowerManagementCapability in iPowerManagementCapabilities)
 						{
 							if (iPowerManagementCapability <= 7)
-								txbPowerManagementCapabilities.Text = sPowerManagementCapabilities[iPowerManagementCapability].ToString();
+								txbPowerManagementCapabilities.Text = sPowerManagementCapabilities[iPowerManagementCapability];
 							else
 								txbPowerManagementCapabilities.Text = "Unknown";
 						}
@@ -377,7 +376,7 @@ namespace EfExproler
 					// The seven-entry table covers codes 0 to 6, and code 0 is the "-"
 					// placeholder.
 					if (iProcessorType <= 6)
-						txbProcessorType.Text = sProcessorType[iProcessorType].ToString();
+						txbProcessorType.Text = sProcessorType[iProcessorType];
 					else
 						txbProcessorType.Text = "Unknown";
 						
