@@ -120,21 +120,21 @@ namespace EfExproler
         {
             // Index -16 reads the window style bits, which are OR-ed and written back so existing
             // styles are kept.
-            uint a = GetWindowLong(lv.Handle, -16);
+            uint style = GetWindowLong(lv.Handle, -16);
             // Setting this style bit makes the list view share the image list rather than own it,
             // so destroying the control does not destroy the shell's system image list.
-            a |= 0x40u;
-            SetWindowLong(lv.Handle, -16, a);
+            style |= 0x40u;
+            SetWindowLong(lv.Handle, -16, style);
             // Only the Small bit picks the small set. Normal and State both get the large handle,
             // and type is passed on as the image-list kind.
             if ((type & ListViewSetType.Small) == ListViewSetType.Small)
             {
                 // 0x1003 assigns an image list of kind wParam to the list view.
-                SendMessage(lv.Handle, (uint)0x1003, (uint)type, _HandleSmall);
+                SendMessage(lv.Handle, 0x1003, (uint)type, _HandleSmall);
             }
             else
             {
-                SendMessage(lv.Handle, (uint)0x1003, (uint)type, _HandleLarge);
+                SendMessage(lv.Handle, 0x1003, (uint)type, _HandleLarge);
             }
         }
         /// <summary>
@@ -142,14 +142,14 @@ namespace EfExproler
         /// </summary>
         public static void Set(TreeView tv, TreeViewSetType type)
         {
-            SendMessage(tv.Handle, (uint)0x1109, (uint)type, _HandleSmall);
+            SendMessage(tv.Handle, 0x1109, (uint)type, _HandleSmall);
         }
         /// <summary>
         /// ToolStripにSystemImageListを割り当てます
         /// </summary>
         public static void Set(ToolStrip ts, ToolStripSetType type)
         {
-            SendMessage(ts.Handle, (uint)0x1109, (uint)type, _HandleSmall);
+            SendMessage(ts.Handle, 0x1109, (uint)type, _HandleSmall);
         }
         /// <summary>
         /// ファイルのアイコンインデックスを取得します
@@ -162,7 +162,7 @@ namespace EfExproler
             // UseFileAttributes looks up the icon by name and extension, so the path need not
             // exist on disk.
             SHGFIFlags flags = SHGFIFlags.UseFileAttributes | SHGFIFlags.SysIconIndex;
-            IntPtr retInt = SHGetFileInfo(path, 0x0,
+            SHGetFileInfo(path, 0x0,
                 ref sfi,
                 SfiSize,
                 flags);
@@ -184,7 +184,7 @@ namespace EfExproler
             // queries the real folder at path.
             if (opened == true)
                 flags |= SHGFIFlags.OpenIcon;
-            IntPtr retInt = SHGetFileInfo(path, 0x0,
+            SHGetFileInfo(path, 0x0,
                 ref sfi,
                 SfiSize,
                 flags);
